@@ -632,315 +632,315 @@ namespace KBEngine
 		public static void initDefTypes()
 		{
 			string name;
-			string utype;
+			string basename;
 			
-			UInt16 uname;
-			uname = 2; 
-			utype = "UINT8"; 
+			UInt16 utype;
+			utype = 2; 
 			name = "UINT8"; 
-			// For a basic type, utype and name match, so this re-stores the instance that
-			// initDataTypes created. If name was never registered, TryGetValue yields null, and
-			// null is what gets stored under utype.
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V);
-			datatypes[utype] = datatypes_V;
+			basename = "UINT8"; 
+			// For a basic type, name and basename match, so this re-stores the instance that
+			// initDataTypes created. If basename was never registered, TryGetValue yields null, and
+			// null is what gets stored under name.
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V);
+			datatypes[name] = datatypes_V;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 3; 
-			utype = "UINT16"; 
+			utype = 3; 
 			name = "UINT16"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V1);
-			datatypes[utype] = datatypes_V1;
+			basename = "UINT16"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V1);
+			datatypes[name] = datatypes_V1;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 5; 
-			utype = "UINT64"; 
+			utype = 5; 
 			name = "UINT64"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V2);
-			datatypes[utype] = datatypes_V2;
+			basename = "UINT64"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V2);
+			datatypes[name] = datatypes_V2;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
 			// "UID" is an alias that shares the UINT32 instance under id 4. datatypes["UINT32"]
 			// and datatypes["UID"] are then the same object, while datatype2id has "UID" but not
 			// "UINT32".
-			uname = 4; 
-			utype = "UID"; 
-			name = "UINT32"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V3);
-			datatypes[utype] = datatypes_V3;
+			utype = 4; 
+			name = "UID"; 
+			basename = "UINT32"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V3);
+			datatypes[name] = datatypes_V3;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 6; 
-			utype = "INT8"; 
+			utype = 6; 
 			name = "INT8"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V4);
-			datatypes[utype] = datatypes_V4;
+			basename = "INT8"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V4);
+			datatypes[name] = datatypes_V4;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 7; 
-			utype = "INT16"; 
+			utype = 7; 
 			name = "INT16"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V5);
-			datatypes[utype] = datatypes_V5;
+			basename = "INT16"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V5);
+			datatypes[name] = datatypes_V5;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 8; 
-			utype = "INT32"; 
+			utype = 8; 
 			name = "INT32"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V6);
-			datatypes[utype] = datatypes_V6;
+			basename = "INT32"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V6);
+			datatypes[name] = datatypes_V6;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 9; 
-			utype = "INT64"; 
+			utype = 9; 
 			name = "INT64"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V7);
-			datatypes[utype] = datatypes_V7;
+			basename = "INT64"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V7);
+			datatypes[name] = datatypes_V7;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 1; 
-			utype = "STRING"; 
+			utype = 1; 
 			name = "STRING"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V8);
-			datatypes[utype] = datatypes_V8;
+			basename = "STRING"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V8);
+			datatypes[name] = datatypes_V8;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 12; 
-			utype = "UNICODE"; 
+			utype = 12; 
 			name = "UNICODE"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V9);
-			datatypes[utype] = datatypes_V9;
+			basename = "UNICODE"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V9);
+			datatypes[name] = datatypes_V9;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 13; 
-			utype = "FLOAT"; 
+			utype = 13; 
 			name = "FLOAT"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V10);
-			datatypes[utype] = datatypes_V10;
+			basename = "FLOAT"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V10);
+			datatypes[name] = datatypes_V10;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 14; 
-			utype = "DOUBLE"; 
+			utype = 14; 
 			name = "DOUBLE"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V11);
-			datatypes[utype] = datatypes_V11;
+			basename = "DOUBLE"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V11);
+			datatypes[name] = datatypes_V11;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 10; 
-			utype = "PYTHON"; 
+			utype = 10; 
 			name = "PYTHON"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V12);
-			datatypes[utype] = datatypes_V12;
+			basename = "PYTHON"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V12);
+			datatypes[name] = datatypes_V12;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
 			// Ids are not unique across names. PYTHON, PY_DICT, PY_TUPLE and PY_LIST all use id
 			// 10, and each assignment to id2datatypes[10] replaces the previous one. Only the last
 			// name listed keeps the id-to-type mapping, while datatype2id maps all four names to
 			// 10.
-			uname = 10; 
-			utype = "PY_DICT"; 
+			utype = 10; 
 			name = "PY_DICT"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V13);
-			datatypes[utype] = datatypes_V13;
+			basename = "PY_DICT"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V13);
+			datatypes[name] = datatypes_V13;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 10; 
-			utype = "PY_TUPLE"; 
+			utype = 10; 
 			name = "PY_TUPLE"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V14);
-			datatypes[utype] = datatypes_V14;
+			basename = "PY_TUPLE"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V14);
+			datatypes[name] = datatypes_V14;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 10; 
-			utype = "PY_LIST"; 
+			utype = 10; 
 			name = "PY_LIST"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V15);
-			datatypes[utype] = datatypes_V15;
+			basename = "PY_LIST"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V15);
+			datatypes[name] = datatypes_V15;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 20; 
-			utype = "ENTITYCALL"; 
+			utype = 20; 
 			name = "ENTITYCALL"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V16);
-			datatypes[utype] = datatypes_V16;
+			basename = "ENTITYCALL"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V16);
+			datatypes[name] = datatypes_V16;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 11; 
-			utype = "BLOB"; 
+			utype = 11; 
 			name = "BLOB"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V17);
-			datatypes[utype] = datatypes_V17;
+			basename = "BLOB"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V17);
+			datatypes[name] = datatypes_V17;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 15; 
-			utype = "VECTOR2"; 
+			utype = 15; 
 			name = "VECTOR2"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V18);
-			datatypes[utype] = datatypes_V18;
+			basename = "VECTOR2"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V18);
+			datatypes[name] = datatypes_V18;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 16; 
-			utype = "VECTOR3"; 
+			utype = 16; 
 			name = "VECTOR3"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V19);
-			datatypes[utype] = datatypes_V19;
+			basename = "VECTOR3"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V19);
+			datatypes[name] = datatypes_V19;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 17; 
-			utype = "VECTOR4"; 
+			utype = 17; 
 			name = "VECTOR4"; 
-			datatypes.TryGetValue(name, out DATATYPE_BASE datatypes_V20);
-			datatypes[utype] = datatypes_V20;
+			basename = "VECTOR4"; 
+			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V20);
+			datatypes[name] = datatypes_V20;
 			
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
 			// Composite types get a new instance each run rather than reusing an entry from
 			// initDataTypes, so a reset produces fresh objects.
-			uname = 22; 
-			utype = "ENTITY_LIST"; 
-			name = "ENTITY_LIST";
+			utype = 22; 
+			name = "ENTITY_LIST"; 
+			basename = "ENTITY_LIST";
 			DATATYPE_ENTITY_LIST ENTITY_LIST_inst = new DATATYPE_ENTITY_LIST();
-			datatypes[utype] = ENTITY_LIST_inst;
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			datatypes[name] = ENTITY_LIST_inst;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 23; 
-			utype = "AVATAR_INFOS"; 
-			name = "AVATAR_INFOS";
+			utype = 23; 
+			name = "AVATAR_INFOS"; 
+			basename = "AVATAR_INFOS";
 			DATATYPE_AVATAR_INFOS AVATAR_INFOS_inst = new DATATYPE_AVATAR_INFOS();
-			datatypes[utype] = AVATAR_INFOS_inst;
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			datatypes[name] = AVATAR_INFOS_inst;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 24; 
-			utype = "SEAT_INFOS"; 
-			name = "SEAT_INFOS";
+			utype = 24; 
+			name = "SEAT_INFOS"; 
+			basename = "SEAT_INFOS";
 			DATATYPE_SEAT_INFOS SEAT_INFOS_inst = new DATATYPE_SEAT_INFOS();
-			datatypes[utype] = SEAT_INFOS_inst;
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			datatypes[name] = SEAT_INFOS_inst;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 25; 
-			utype = "HOLE_INFOS"; 
-			name = "HOLE_INFOS";
+			utype = 25; 
+			name = "HOLE_INFOS"; 
+			basename = "HOLE_INFOS";
 			DATATYPE_HOLE_INFOS HOLE_INFOS_inst = new DATATYPE_HOLE_INFOS();
-			datatypes[utype] = HOLE_INFOS_inst;
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			datatypes[name] = HOLE_INFOS_inst;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
 			// Array types are keyed by their generated name. Entity property defaults look them up
 			// by this exact string.
-			uname = 26; 
-			utype = "AnonymousArray_26"; 
-			name = "AnonymousArray_26";
+			utype = 26; 
+			name = "AnonymousArray_26"; 
+			basename = "AnonymousArray_26";
 			DATATYPE_AnonymousArray_26 AnonymousArray_26_inst = new DATATYPE_AnonymousArray_26();
-			datatypes[utype] = AnonymousArray_26_inst;
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			datatypes[name] = AnonymousArray_26_inst;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 27; 
-			utype = "AnonymousArray_27"; 
-			name = "AnonymousArray_27";
+			utype = 27; 
+			name = "AnonymousArray_27"; 
+			basename = "AnonymousArray_27";
 			DATATYPE_AnonymousArray_27 AnonymousArray_27_inst = new DATATYPE_AnonymousArray_27();
-			datatypes[utype] = AnonymousArray_27_inst;
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			datatypes[name] = AnonymousArray_27_inst;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 28; 
-			utype = "AnonymousArray_28"; 
-			name = "AnonymousArray_28";
+			utype = 28; 
+			name = "AnonymousArray_28"; 
+			basename = "AnonymousArray_28";
 			DATATYPE_AnonymousArray_28 AnonymousArray_28_inst = new DATATYPE_AnonymousArray_28();
-			datatypes[utype] = AnonymousArray_28_inst;
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			datatypes[name] = AnonymousArray_28_inst;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 29; 
-			utype = "AnonymousArray_29"; 
-			name = "AnonymousArray_29";
+			utype = 29; 
+			name = "AnonymousArray_29"; 
+			basename = "AnonymousArray_29";
 			DATATYPE_AnonymousArray_29 AnonymousArray_29_inst = new DATATYPE_AnonymousArray_29();
-			datatypes[utype] = AnonymousArray_29_inst;
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			datatypes[name] = AnonymousArray_29_inst;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 30; 
-			utype = "AnonymousArray_30"; 
-			name = "AnonymousArray_30";
+			utype = 30; 
+			name = "AnonymousArray_30"; 
+			basename = "AnonymousArray_30";
 			DATATYPE_AnonymousArray_30 AnonymousArray_30_inst = new DATATYPE_AnonymousArray_30();
-			datatypes[utype] = AnonymousArray_30_inst;
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			datatypes[name] = AnonymousArray_30_inst;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 31; 
-			utype = "AnonymousArray_31"; 
-			name = "AnonymousArray_31";
+			utype = 31; 
+			name = "AnonymousArray_31"; 
+			basename = "AnonymousArray_31";
 			DATATYPE_AnonymousArray_31 AnonymousArray_31_inst = new DATATYPE_AnonymousArray_31();
-			datatypes[utype] = AnonymousArray_31_inst;
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			datatypes[name] = AnonymousArray_31_inst;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 32; 
-			utype = "AnonymousArray_32"; 
-			name = "AnonymousArray_32";
+			utype = 32; 
+			name = "AnonymousArray_32"; 
+			basename = "AnonymousArray_32";
 			DATATYPE_AnonymousArray_32 AnonymousArray_32_inst = new DATATYPE_AnonymousArray_32();
-			datatypes[utype] = AnonymousArray_32_inst;
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			datatypes[name] = AnonymousArray_32_inst;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 33; 
-			utype = "AnonymousArray_33"; 
-			name = "AnonymousArray_33";
+			utype = 33; 
+			name = "AnonymousArray_33"; 
+			basename = "AnonymousArray_33";
 			DATATYPE_AnonymousArray_33 AnonymousArray_33_inst = new DATATYPE_AnonymousArray_33();
-			datatypes[utype] = AnonymousArray_33_inst;
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			datatypes[name] = AnonymousArray_33_inst;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
-			uname = 34; 
-			utype = "AnonymousArray_34"; 
-			name = "AnonymousArray_34";
+			utype = 34; 
+			name = "AnonymousArray_34"; 
+			basename = "AnonymousArray_34";
 			DATATYPE_AnonymousArray_34 AnonymousArray_34_inst = new DATATYPE_AnonymousArray_34();
-			datatypes[utype] = AnonymousArray_34_inst;
-			id2datatypes[uname] = datatypes[utype];
-			datatype2id[utype] = uname;
+			datatypes[name] = AnonymousArray_34_inst;
+			id2datatypes[utype] = datatypes[name];
+			datatype2id[name] = utype;
 			
 			// Binding runs only after every name is present, so a type that refers to another type
 			// can find it whatever order the two were registered in. Names whose lookup failed
