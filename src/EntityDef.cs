@@ -633,6 +633,7 @@ namespace KBEngine
 		{
 			string name;
 			string basename;
+			DATATYPE_BASE basetype;
 			
 			UInt16 utype;
 			utype = 2; 
@@ -641,8 +642,8 @@ namespace KBEngine
 			// For a basic type, name and basename match, so this re-stores the instance that
 			// initDataTypes created. If basename was never registered, TryGetValue yields null, and
 			// null is what gets stored under name.
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V);
-			datatypes[name] = datatypes_V;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -650,8 +651,8 @@ namespace KBEngine
 			utype = 3; 
 			name = "UINT16"; 
 			basename = "UINT16"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V1);
-			datatypes[name] = datatypes_V1;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -659,8 +660,8 @@ namespace KBEngine
 			utype = 5; 
 			name = "UINT64"; 
 			basename = "UINT64"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V2);
-			datatypes[name] = datatypes_V2;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -671,8 +672,8 @@ namespace KBEngine
 			utype = 4; 
 			name = "UID"; 
 			basename = "UINT32"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V3);
-			datatypes[name] = datatypes_V3;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -680,8 +681,8 @@ namespace KBEngine
 			utype = 6; 
 			name = "INT8"; 
 			basename = "INT8"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V4);
-			datatypes[name] = datatypes_V4;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -689,8 +690,8 @@ namespace KBEngine
 			utype = 7; 
 			name = "INT16"; 
 			basename = "INT16"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V5);
-			datatypes[name] = datatypes_V5;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -698,8 +699,8 @@ namespace KBEngine
 			utype = 8; 
 			name = "INT32"; 
 			basename = "INT32"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V6);
-			datatypes[name] = datatypes_V6;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -707,8 +708,8 @@ namespace KBEngine
 			utype = 9; 
 			name = "INT64"; 
 			basename = "INT64"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V7);
-			datatypes[name] = datatypes_V7;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -716,8 +717,8 @@ namespace KBEngine
 			utype = 1; 
 			name = "STRING"; 
 			basename = "STRING"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V8);
-			datatypes[name] = datatypes_V8;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -725,8 +726,8 @@ namespace KBEngine
 			utype = 12; 
 			name = "UNICODE"; 
 			basename = "UNICODE"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V9);
-			datatypes[name] = datatypes_V9;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -734,8 +735,8 @@ namespace KBEngine
 			utype = 13; 
 			name = "FLOAT"; 
 			basename = "FLOAT"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V10);
-			datatypes[name] = datatypes_V10;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -743,8 +744,8 @@ namespace KBEngine
 			utype = 14; 
 			name = "DOUBLE"; 
 			basename = "DOUBLE"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V11);
-			datatypes[name] = datatypes_V11;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -752,8 +753,8 @@ namespace KBEngine
 			utype = 10; 
 			name = "PYTHON"; 
 			basename = "PYTHON"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V12);
-			datatypes[name] = datatypes_V12;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -765,8 +766,8 @@ namespace KBEngine
 			utype = 10; 
 			name = "PY_DICT"; 
 			basename = "PY_DICT"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V13);
-			datatypes[name] = datatypes_V13;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -774,8 +775,8 @@ namespace KBEngine
 			utype = 10; 
 			name = "PY_TUPLE"; 
 			basename = "PY_TUPLE"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V14);
-			datatypes[name] = datatypes_V14;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -783,8 +784,8 @@ namespace KBEngine
 			utype = 10; 
 			name = "PY_LIST"; 
 			basename = "PY_LIST"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V15);
-			datatypes[name] = datatypes_V15;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -792,8 +793,8 @@ namespace KBEngine
 			utype = 20; 
 			name = "ENTITYCALL"; 
 			basename = "ENTITYCALL"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V16);
-			datatypes[name] = datatypes_V16;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -801,8 +802,8 @@ namespace KBEngine
 			utype = 11; 
 			name = "BLOB"; 
 			basename = "BLOB"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V17);
-			datatypes[name] = datatypes_V17;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -810,8 +811,8 @@ namespace KBEngine
 			utype = 15; 
 			name = "VECTOR2"; 
 			basename = "VECTOR2"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V18);
-			datatypes[name] = datatypes_V18;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -819,8 +820,8 @@ namespace KBEngine
 			utype = 16; 
 			name = "VECTOR3"; 
 			basename = "VECTOR3"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V19);
-			datatypes[name] = datatypes_V19;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
@@ -828,8 +829,8 @@ namespace KBEngine
 			utype = 17; 
 			name = "VECTOR4"; 
 			basename = "VECTOR4"; 
-			datatypes.TryGetValue(basename, out DATATYPE_BASE datatypes_V20);
-			datatypes[name] = datatypes_V20;
+			datatypes.TryGetValue(basename, out basetype);
+			datatypes[name] = basetype;
 			
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
