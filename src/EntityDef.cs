@@ -840,32 +840,28 @@ namespace KBEngine
 			utype = 22; 
 			name = "ENTITY_LIST"; 
 			basename = "ENTITY_LIST";
-			DATATYPE_ENTITY_LIST ENTITY_LIST_inst = new DATATYPE_ENTITY_LIST();
-			datatypes[name] = ENTITY_LIST_inst;
+			datatypes[name] = new DATATYPE_ENTITY_LIST();
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
 			
 			utype = 23; 
 			name = "AVATAR_INFOS"; 
 			basename = "AVATAR_INFOS";
-			DATATYPE_AVATAR_INFOS AVATAR_INFOS_inst = new DATATYPE_AVATAR_INFOS();
-			datatypes[name] = AVATAR_INFOS_inst;
+			datatypes[name] = new DATATYPE_AVATAR_INFOS();
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
 			
 			utype = 24; 
 			name = "SEAT_INFOS"; 
 			basename = "SEAT_INFOS";
-			DATATYPE_SEAT_INFOS SEAT_INFOS_inst = new DATATYPE_SEAT_INFOS();
-			datatypes[name] = SEAT_INFOS_inst;
+			datatypes[name] = new DATATYPE_SEAT_INFOS();
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
 			
 			utype = 25; 
 			name = "HOLE_INFOS"; 
 			basename = "HOLE_INFOS";
-			DATATYPE_HOLE_INFOS HOLE_INFOS_inst = new DATATYPE_HOLE_INFOS();
-			datatypes[name] = HOLE_INFOS_inst;
+			datatypes[name] = new DATATYPE_HOLE_INFOS();
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
 			
@@ -874,72 +870,63 @@ namespace KBEngine
 			utype = 26; 
 			name = "AnonymousArray_26"; 
 			basename = "AnonymousArray_26";
-			DATATYPE_AnonymousArray_26 AnonymousArray_26_inst = new DATATYPE_AnonymousArray_26();
-			datatypes[name] = AnonymousArray_26_inst;
+			datatypes[name] = new DATATYPE_AnonymousArray_26();
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
 			
 			utype = 27; 
 			name = "AnonymousArray_27"; 
 			basename = "AnonymousArray_27";
-			DATATYPE_AnonymousArray_27 AnonymousArray_27_inst = new DATATYPE_AnonymousArray_27();
-			datatypes[name] = AnonymousArray_27_inst;
+			datatypes[name] = new DATATYPE_AnonymousArray_27();
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
 			
 			utype = 28; 
 			name = "AnonymousArray_28"; 
 			basename = "AnonymousArray_28";
-			DATATYPE_AnonymousArray_28 AnonymousArray_28_inst = new DATATYPE_AnonymousArray_28();
-			datatypes[name] = AnonymousArray_28_inst;
+			datatypes[name] = new DATATYPE_AnonymousArray_28();
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
 			
 			utype = 29; 
 			name = "AnonymousArray_29"; 
 			basename = "AnonymousArray_29";
-			DATATYPE_AnonymousArray_29 AnonymousArray_29_inst = new DATATYPE_AnonymousArray_29();
-			datatypes[name] = AnonymousArray_29_inst;
+			datatypes[name] = new DATATYPE_AnonymousArray_29();
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
 			
 			utype = 30; 
 			name = "AnonymousArray_30"; 
 			basename = "AnonymousArray_30";
-			DATATYPE_AnonymousArray_30 AnonymousArray_30_inst = new DATATYPE_AnonymousArray_30();
-			datatypes[name] = AnonymousArray_30_inst;
+			datatypes[name] = new DATATYPE_AnonymousArray_30();
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
 			
 			utype = 31; 
 			name = "AnonymousArray_31"; 
 			basename = "AnonymousArray_31";
-			DATATYPE_AnonymousArray_31 AnonymousArray_31_inst = new DATATYPE_AnonymousArray_31();
-			datatypes[name] = AnonymousArray_31_inst;
+			datatypes[name] = new DATATYPE_AnonymousArray_31();
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
 			
 			utype = 32; 
 			name = "AnonymousArray_32"; 
 			basename = "AnonymousArray_32";
-			DATATYPE_AnonymousArray_32 AnonymousArray_32_inst = new DATATYPE_AnonymousArray_32();
-			datatypes[name] = AnonymousArray_32_inst;
+			datatypes[name] = new DATATYPE_AnonymousArray_32();
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
 			
 			utype = 33; 
 			name = "AnonymousArray_33"; 
 			basename = "AnonymousArray_33";
-			DATATYPE_AnonymousArray_33 AnonymousArray_33_inst = new DATATYPE_AnonymousArray_33();
-			datatypes[name] = AnonymousArray_33_inst;
+			datatypes[name] = new DATATYPE_AnonymousArray_33();
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
 			
 			utype = 34; 
 			name = "AnonymousArray_34"; 
 			basename = "AnonymousArray_34";
-			DATATYPE_AnonymousArray_34 AnonymousArray_34_inst = new DATATYPE_AnonymousArray_34();
-			datatypes[name] = AnonymousArray_34_inst;
+			datatypes[name] = new DATATYPE_AnonymousArray_34();
 			id2datatypes[utype] = datatypes[name];
 			datatype2id[name] = utype;
 			
